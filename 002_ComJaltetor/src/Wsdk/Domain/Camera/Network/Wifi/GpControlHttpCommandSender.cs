@@ -61,6 +61,46 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_IHttpClient_;
+		/// <summary>
+		/// The sender for the camera at address p1 (host or host:port) with MAC address p2. The
+		/// HTTP client p3 may be null.
+		/// </summary>
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/jaltetor/wsdk/domain/camera/IHttpClient;)V", "")]
+		public unsafe GpControlHttpCommandSender (global::Android.Content.Context p0, string p1, string p2, global::Com.Jaltetor.Wsdk.Domain.Camera.IHttpClient p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (GetType () != typeof (GpControlHttpCommandSender)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/jaltetor/wsdk/domain/camera/IHttpClient;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/jaltetor/wsdk/domain/camera/IHttpClient;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_IHttpClient_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_IHttpClient_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/jaltetor/wsdk/domain/camera/IHttpClient;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_IHttpClient_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_IHttpClient_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p3);
+			}
+		}
+
 		static Delegate cb_encodeBytes_arrayB;
 #pragma warning disable 0169
 		/// <summary>
