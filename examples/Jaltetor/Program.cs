@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using Android.Content;
+using Android.Graphics;
+using Com.Jaltetor.Common;
+using Java.Nio;
+
+namespace Jaltetor.Example
+{
+	public static class Program
+	{
+		public static void Main ()
+		{
+			var context = new Context (2f, 256);
+
+			// Image utilities.
+			Console.WriteLine ("sample size for 4000x3000 at 1000x750: " + GPImageUtil.CalculateInSampleSize (4000, 3000, 1000, 750));
+			Console.WriteLine ("buffer size of 64x48 ARGB_8888: " + GPImageUtil.GetBitmapBufferSize (64, 48, Bitmap.Config.Argb8888));
+			Console.WriteLine ("px from 12 dp at density 2: " + GPImageUtil.PxFromDp (context, 12f));
+
+			var pixels = new byte [64 * 48 * 4];
+			for (int i = 0; i < pixels.Length; i += 4) {
+				pixels [i] = (byte) (i / 4 % 64 * 4);
+				pixels [i + 2] = 0xC0;
+				pixels [i + 3] = 0xFF;
+			}
+			ByteBuffer buffer = GPImageUtil.CreateBitmapBuffer (64, 48, Bitmap.Config.Argb8888);
+			buffer.Put (pixels);
+			Bitmap bitmap = GPImageUtil.CreateBitmapFromPixelBuffer (buffer, 64, 48, Bitmap.Config.Argb8888);
+			Console.WriteLine ("bitmap from the buffer: " + bitmap.Width + "x" + bitmap.Height + ", pixel (10, 0) = #" + bitmap.GetPixel (10, 0).ToString ("X8"));
+
+			string path = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "jaltetor-example.png");
+			GPImageUtil.WriteBitmapBufferToCompressedFile (buffer, 64, 48, Bitmap.Config.Argb8888, Bitmap.CompressFormat.Png, new Java.IO.File (path));
+			Console.WriteLine ("written as PNG: " + path + " (" + new FileInfo (path).Length + " bytes)");
+
+			int sampleSize = GPImageUtil.CalculateInSampleSize (64, 48, 16, 12);
+			using (var stream = File.OpenRead (path)) {
+				Bitmap decoded = GPImageUtil.DecodeSampleBitmapFromStream (stream, 64, 48, 16, 12);
+				Console.WriteLine ("decoded at sample size " + sampleSize + ": " + decoded.Width + "x" + decoded.Height);
+			}
+			using (var stream = File.OpenRead (path)) {
+				var size = GPImageUtil.GetImageSizeFromStream (stream);
+				Console.WriteLine ("size read from the stream: " + size.First + "x" + size.Second);
+			}
+
+			Bitmap rounded = GPImageUtil.CreateRoundedCornerBitmap (context, bitmap, 8f);
+			Console.WriteLine ("rounded copy: corner pixel = #" + rounded.GetPixel (0, 0).ToString ("X8") + ", centre pixel = #" + rounded.GetPixel (32, 24).ToString ("X8"));
+		}
+	}
+}
