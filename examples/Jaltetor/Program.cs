@@ -3,6 +3,7 @@ using System.IO;
 using Android.Content;
 using Android.Graphics;
 using Com.Jaltetor.Common;
+using Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi;
 using Java.Nio;
 
 namespace Jaltetor.Example
@@ -45,6 +46,17 @@ namespace Jaltetor.Example
 
 			Bitmap rounded = GPImageUtil.CreateRoundedCornerBitmap (context, bitmap, 8f);
 			Console.WriteLine ("rounded copy: corner pixel = #" + rounded.GetPixel (0, 0).ToString ("X8") + ", centre pixel = #" + rounded.GetPixel (32, 24).ToString ("X8"));
+
+			// The HTTP command sender, against the stand-in camera on this machine.
+			using (var camera = new StandIn.Camera (StandIn.Camera.FreePort (), "Shutter", "Mode")) {
+				Console.WriteLine ("camera listening at " + camera.Address);
+				var sender = new GpControlHttpCommandSender (context, camera.Address, "00:11:22:aa:bb:cc", null);
+				Console.WriteLine ("send mode command with parameter: " + sender.SendCommand ("/gp/gpControl/command/mode", "video 1"));
+				Console.WriteLine ("set setting 3 to 1: " + sender.SendCommand ("/gp/gpControl/setting/3/1"));
+				Console.WriteLine ("fetch settings: " + sender.FetchSettings ().Body);
+				Console.WriteLine ("Shutter supported: " + sender.IsCommandSupported ("Shutter") + ", Sleep supported: " + sender.IsCommandSupported ("Sleep"));
+				Console.WriteLine ("camera received: " + string.Join (", ", camera.Requests));
+			}
 		}
 	}
 }
