@@ -3,11 +3,38 @@ using System.IO;
 using Android.Content;
 using Android.Graphics;
 using Com.Jaltetor.Common;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
 using Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation;
+using Com.Jaltetor.Wsdk.Domain.Camera.Sender;
+using Com.Jaltetor.Wsdk.Domain.Camera.Setting;
 using Java.Nio;
+using Java.Util;
 
 namespace Jaltetor.Example
 {
+	public class PrintingObserver : Java.Lang.Object, ICameraObserver, ISettingObserver
+	{
+		public void OnCameraUpdate (JalteTorCamera p0, EnumSet p1)
+		{
+			Console.WriteLine ("observer notified of: " + string.Join (", ", p1));
+		}
+
+		public void OnSettingChanged (string p0, bool p1)
+		{
+			Console.WriteLine ("setting observer: " + p0 + " = " + p1);
+		}
+	}
+
+	public class ShutterCommand : Java.Lang.Object, ICameraCommand
+	{
+		public CameraCommandResult Execute (ICameraCommandSender p0)
+		{
+			return new CameraCommandResult (((GpControlHttpCommandSender) p0).SendCommand ("/gp/gpControl/command/shutter", "1"));
+		}
+	}
+
 	public static class Program
 	{
 		public static void Main ()
@@ -56,6 +83,17 @@ namespace Jaltetor.Example
 				Console.WriteLine ("fetch settings: " + sender.FetchSettings ().Body);
 				Console.WriteLine ("Shutter supported: " + sender.IsCommandSupported ("Shutter") + ", Sleep supported: " + sender.IsCommandSupported ("Sleep"));
 				Console.WriteLine ("camera received: " + string.Join (", ", camera.Requests));
+
+				// The camera object, on the same stand-in camera.
+				var jalteTorCamera = new JalteTorCamera (context, camera.Address, "00:11:22:aa:bb:cc");
+				var observer = new PrintingObserver ();
+				jalteTorCamera.RegisterObserver (observer);
+				jalteTorCamera.RegisterSettingObserver (observer);
+				jalteTorCamera.NotifyObservers (EnumSet.Of (CameraModes.ModeGroup.Video, CameraModes.ModeGroup.Multishot));
+				jalteTorCamera.SetBooleanSetting ("VIDEO_PROTUNE", true);
+				Console.WriteLine ("protune on for VIDEO: " + jalteTorCamera.InvokeIsProtuneOn (CameraModes.ModeGroup.Video) + ", for PHOTO: " + jalteTorCamera.InvokeIsProtuneOn (CameraModes.ModeGroup.Photo));
+				Console.WriteLine ("shutter command processed through the camera: " + jalteTorCamera.Process (new ShutterCommand ()).IsSuccess);
+				Console.WriteLine ("camera's last request: " + camera.Requests [camera.Requests.Length - 1]);
 			}
 		}
 	}
