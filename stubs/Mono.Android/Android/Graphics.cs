@@ -117,15 +117,12 @@ namespace Android.Graphics
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw=true)]
 		public sealed class Config : Java.Lang.Enum
 		{
-			public static Config Argb8888 { get; } = new Config ("ARGB_8888", 4);
+			public static Config Argb8888 { get; } = new Config (4);
 
-			public static Config Rgb565 { get; } = new Config ("RGB_565", 2);
+			public static Config Rgb565 { get; } = new Config (2);
 
-			readonly string name;
-
-			Config (string name, int bytesPerPixel)
+			Config (int bytesPerPixel)
 			{
-				this.name = name;
 				BytesPerPixel = bytesPerPixel;
 			}
 
@@ -151,11 +148,6 @@ namespace Android.Graphics
 			{
 				int r = rgb565 >> 11 & 31, g = rgb565 >> 5 & 63, b = rgb565 & 31;
 				return unchecked ((int) 0xFF000000) | (r << 3 | r >> 2) << 16 | (g << 2 | g >> 4) << 8 | (b << 3 | b >> 2);
-			}
-
-			public override string ToString ()
-			{
-				return name;
 			}
 		}
 

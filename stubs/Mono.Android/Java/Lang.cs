@@ -112,10 +112,5 @@ namespace Java.Lang
 		{
 			return value;
 		}
-
-		public override string ToString ()
-		{
-			return value ? "true" : "false";
-		}
 	}
 }

@@ -90,8 +90,8 @@ namespace Java.IO
 	[Register ("java/io/InputStream", DoNotGenerateAcw=true)]
 	public abstract class InputStream : Java.Lang.Object
 	{
-		/// <summary>Up to len bytes into b at off; -1 at the end of the stream.</summary>
-		public abstract int Read (byte [] b, int off, int len);
+		/// <summary>The bytes the stream reads, as the stand-in Java side reads them.</summary>
+		internal abstract Stream Source { get; }
 	}
 
 	[Register ("java/io/FileInputStream", DoNotGenerateAcw=true)]
@@ -104,10 +104,8 @@ namespace Java.IO
 
 		public FileDescriptor FD { get; }
 
-		public override int Read (byte [] b, int off, int len)
-		{
-			int n = FD.Stream.Read (b, off, len);
-			return n == 0 && len > 0 ? -1 : n;
+		internal override Stream Source {
+			get { return FD.Stream; }
 		}
 	}
 }
@@ -166,10 +164,8 @@ namespace Android.Runtime
 
 		public Stream BaseStream { get; }
 
-		public override int Read (byte [] b, int off, int len)
-		{
-			int n = BaseStream.Read (b, off, len);
-			return n == 0 && len > 0 ? -1 : n;
+		internal override Stream Source {
+			get { return BaseStream; }
 		}
 
 		public static IntPtr ToLocalJniHandle (Stream value)

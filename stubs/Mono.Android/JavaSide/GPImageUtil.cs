@@ -152,21 +152,19 @@ namespace com.jaltetor.common
 
 		public static Bitmap decodeSampleBitmapFromStream (InputStream input, int imageWidth, int imageHeight, int reqWidth, int reqHeight)
 		{
-			return Bitmap.Decode (readAll (input), calculateInSampleSize (imageWidth, imageHeight, reqWidth, reqHeight), Bitmap.Config.Argb8888);
+			return Bitmap.Decode (readAll (input.Source), calculateInSampleSize (imageWidth, imageHeight, reqWidth, reqHeight), Bitmap.Config.Argb8888);
 		}
 
 		public static Bitmap decodeSampledBitmapFromDescriptor (FileDescriptor fd, int reqWidth, int reqHeight)
 		{
-			var bytes = new MemoryStream ();
 			fd.Stream.Position = 0;
-			fd.Stream.CopyTo (bytes);
-			return decodeSampled (bytes.ToArray (), reqWidth, reqHeight, Bitmap.Config.Argb8888);
+			return decodeSampled (readAll (fd.Stream), reqWidth, reqHeight, Bitmap.Config.Argb8888);
 		}
 
 		/// <summary>The image's width and height; -1 for each when it is not an image.</summary>
 		public static Pair getImageSizeFromStream (InputStream input)
 		{
-			var info = ImageInfo.FromStream (new MemoryStream (readAll (input)));
+			var info = ImageInfo.FromStream (input.Source);
 			return new Pair (new Java.Lang.Integer (info?.Width ?? -1), new Java.Lang.Integer (info?.Height ?? -1));
 		}
 
@@ -226,12 +224,10 @@ namespace com.jaltetor.common
 			return Bitmap.Decode (data, calculateInSampleSize (bounds.Width, bounds.Height, reqWidth, reqHeight), config);
 		}
 
-		static byte [] readAll (InputStream input)
+		static byte [] readAll (Stream input)
 		{
 			var bytes = new MemoryStream ();
-			var chunk = new byte [8192];
-			for (int n; (n = input.Read (chunk, 0, chunk.Length)) > 0;)
-				bytes.Write (chunk, 0, n);
+			input.CopyTo (bytes);
 			return bytes.ToArray ();
 		}
 	}
