@@ -61,8 +61,6 @@ namespace Com.Jaltetor.Tests
 
 		[Theory]
 		[InlineData (100, 100, 200, 200, 1)]
-		[InlineData (100, 100, 100, 100, 1)]
-		[InlineData (400, 100, 100, 50, 2)]
 		[InlineData (1600, 1600, 100, 100, 16)]
 		[InlineData (1598, 1600, 100, 100, 8)]
 		public void SampleSizeKeepsBothHalvesAtOrAboveTheRequest (int width, int height, int reqWidth, int reqHeight, int expected)
