@@ -27,7 +27,6 @@ namespace Com.Jaltetor.Tests
 		}
 	}
 
-	[Collection ("camera")]
 	public class CameraTests : IDisposable
 	{
 		readonly StandIn.Camera device = new StandIn.Camera (StandIn.Camera.FreePort (), "Shutter");

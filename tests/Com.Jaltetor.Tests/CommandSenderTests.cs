@@ -10,12 +10,6 @@ using Xunit;
 
 namespace Com.Jaltetor.Tests
 {
-	// One camera at a time: each one listens for wake packets on UDP 127.0.0.1:9.
-	[CollectionDefinition ("camera", DisableParallelization = true)]
-	public class CameraCollection
-	{
-	}
-
 	public class ResponseRecorder : Java.Lang.Object, IHttpResponseHandler
 	{
 		public HttpResponse Received;
@@ -39,7 +33,6 @@ namespace Com.Jaltetor.Tests
 		}
 	}
 
-	[Collection ("camera")]
 	public class CommandSenderTests : IDisposable
 	{
 		const string Mac = "00:11:22:aa:bb:cc";

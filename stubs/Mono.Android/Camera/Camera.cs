@@ -1,6 +1,6 @@
 // Stand-in for the camera, a device that cannot be had here: HTTP on 127.0.0.1 at the port its
 // starter picks, answering the gpControl paths the SDK uses and recording every request; and the
-// wake-on-LAN packets that reach UDP 127.0.0.1:9.
+// wake-on-LAN packets that reach UDP 127.0.0.1 at the same port number.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,10 +14,8 @@ namespace StandIn
 {
 	public sealed class Camera : IDisposable
 	{
-		const int WolPort = 9;
-
 		readonly HttpListener http = new HttpListener ();
-		readonly UdpClient wol = new UdpClient (new IPEndPoint (IPAddress.Loopback, WolPort));
+		readonly UdpClient wol;
 		readonly string [] commands;
 		readonly Dictionary<string, string> settings = new Dictionary<string, string> ();
 		readonly List<string> requests = new List<string> ();
@@ -28,6 +26,7 @@ namespace StandIn
 		{
 			this.commands = commands;
 			Address = "127.0.0.1:" + port;
+			wol = new UdpClient (new IPEndPoint (IPAddress.Loopback, port));
 			http.Prefixes.Add ("http://" + Address + "/");
 			http.Start ();
 			new Thread (Serve) { IsBackground = true }.Start ();
@@ -42,6 +41,7 @@ namespace StandIn
 			get { lock (requests) return requests.ToArray (); }
 		}
 
+		/// <summary>The wake packets received on UDP 127.0.0.1 at the camera's port.</summary>
 		public byte [][] WolPackets {
 			get { lock (wolPackets) return wolPackets.ToArray (); }
 		}

@@ -112,5 +112,10 @@ namespace Java.Lang
 		{
 			return value;
 		}
+
+		public override string ToString ()
+		{
+			return value ? "true" : "false";
+		}
 	}
 }

@@ -199,14 +199,19 @@ namespace com.jaltetor.wsdk.domain.camera.network.wifi
 			return string.Concat (bytes.Select (b => "%" + b.ToString ("X2")));
 		}
 
-		/// <summary>The magic packet (six 0xFF bytes, then the MAC 16 times) to the camera host's port 9.</summary>
+		/// <summary>
+		/// The magic packet (six 0xFF bytes, then the MAC 16 times) by UDP to the camera's host, at
+		/// the port its address names, or at port 9 when it names none.
+		/// </summary>
 		public void sendWolPacket ()
 		{
 			var macBytes = Convert.FromHexString (mac.Replace (":", "").Replace ("-", ""));
 			var packet = Enumerable.Repeat ((byte) 0xFF, 6).Concat (Enumerable.Repeat (macBytes, 16).SelectMany (b => b)).ToArray ();
-			string host = address.Contains (':') ? address.Substring (0, address.LastIndexOf (':')) : address;
+			int colon = address.LastIndexOf (':');
+			string host = colon < 0 ? address : address.Substring (0, colon);
+			int port = colon < 0 ? WOL_PORT : int.Parse (address.Substring (colon + 1));
 			using (var udp = new UdpClient ())
-				udp.Send (packet, packet.Length, host, WOL_PORT);
+				udp.Send (packet, packet.Length, host, port);
 		}
 
 		/// <summary>Runs the command object, which does its work through this sender.</summary>
