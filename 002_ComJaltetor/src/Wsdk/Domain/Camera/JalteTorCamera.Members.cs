@@ -67,6 +67,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			}
 		}
 
+		static Delegate cb_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
 		static IntPtr id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
 		static Delegate cb_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_;
 		static IntPtr id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_;

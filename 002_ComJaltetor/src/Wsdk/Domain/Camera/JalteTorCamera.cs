@@ -12,6 +12,21 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/JalteTorCamera", DoNotGenerateAcw=true)]
 	public partial class JalteTorCamera : global::Com.Jaltetor.Common.SafeStateObservable, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Jaltetor.Wsdk.Domain.Camera.Status.IRadioInfoState
 	{
+		static Delegate GetIsObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_Handler ()
+		{
+			if (cb_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ == null)
+				cb_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_IsObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_);
+			return cb_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
+		}
+
+		static bool n_IsObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera __this = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jaltetor.Wsdk.Domain.Camera.ICameraObserver p0 = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Camera.ICameraObserver> (native_p0, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IsObserver (p0);
+			return __ret;
+		}
+
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='isObserver' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.ICameraObserver']]"
 		[Register ("isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z", "GetIsObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_Handler")]
 		public virtual unsafe bool IsObserver (global::Com.Jaltetor.Wsdk.Domain.Camera.ICameraObserver p0)
