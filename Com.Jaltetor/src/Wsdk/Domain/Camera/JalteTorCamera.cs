@@ -27,7 +27,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			return __ret;
 		}
 
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='isObserver' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.ICameraObserver']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='isObserver' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.ICameraObserver']]"
 		[Register ("isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z", "GetIsObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_Handler")]
 		public virtual unsafe bool IsObserver (global::Com.Jaltetor.Wsdk.Domain.Camera.ICameraObserver p0)
 		{

@@ -877,10 +877,10 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi
 		[Register ("TAG")]
 		public static string Tag {
 			get {
-			// Resolves the field ID lazily, the same way method IDs are resolved in the methods
-			// above.
-			if (TAG_jfieldId == IntPtr.Zero)
-				TAG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TAG", "Ljava/lang/String;");
+				// Resolves the field ID lazily, the same way method IDs are resolved in the methods
+				// above.
+				if (TAG_jfieldId == IntPtr.Zero)
+					TAG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TAG", "Ljava/lang/String;");
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TAG_jfieldId);
 				// TransferLocalRef frees the local reference that GetStaticObjectField returned
 				// once the string has been copied into managed memory.
